@@ -1,0 +1,47 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Sylavex.EngineeringService.FloodRountings.Dtos
+{
+    #region 洪水演进成果表
+    /// <summary>
+    /// One result row for a single return period. It has no key, audit fields or CalculationID, so
+    /// whatever holds the list supplies that context. The property order differs from the table
+    /// variant, which matters only to positional mappings.
+    /// </summary>
+    [Serializable]
+    public class FloodRountingResultDto
+    {
+
+        /// <summary>重现期
+        /// </summary>
+        public int ReturnPeriod { get; set; }
+
+        /// <summary>序号
+        /// </summary>
+        public int Num { get; set; }
+
+        /// <summary>入库流量Rkll
+        /// </summary>
+        public double Rkll { get; set; }
+
+        /// <summary>入库流量Qjll
+        /// </summary>
+        public double Qjll { get; set; }
+
+        /// <summary>水库水位SkQ
+        /// </summary>
+        public double SkQ { get; set; }
+
+        /// <summary>水库流量SkV
+        /// </summary>
+        public double SkV { get; set; }
+
+        /// <summary>库水位SkZ
+        /// </summary>
+        public double SkZ { get; set; }
+
+    }
+    #endregion
+
+}
