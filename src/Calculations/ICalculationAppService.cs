@@ -1,6 +1,5 @@
 using System;
 using Volo.Abp.Application.Services;
-using Volo.Abp.Domain.Repositories;
 using Sylavex.EngineeringService.Calculations.Dtos;
 using System.Threading.Tasks;
 

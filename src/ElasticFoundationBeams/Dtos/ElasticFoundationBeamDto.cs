@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Volo.Abp.Application.Dtos;
 using Sylavex.EngineeringService.Calculations.Dtos;
 using Sylavex.EngineeringService.LoadDesignSLs;
-using Sylavex.EngineeringService.LoadDesignSLs.Dtos;
 
 namespace Sylavex.EngineeringService.ElasticFoundationBeams.Dtos
 {

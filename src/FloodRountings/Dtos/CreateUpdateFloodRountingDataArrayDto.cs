@@ -1,6 +1,4 @@
 using System;
-using Sylavex.EngineeringService.Communals.Objects;
-using Sylavex.EngineeringService.Curves.Calculations;
 
 namespace Sylavex.EngineeringService.FloodRountings.Dtos
 {

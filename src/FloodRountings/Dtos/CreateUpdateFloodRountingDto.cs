@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Sylavex.EngineeringService.Communals.Objects;
 using Sylavex.EngineeringService.CurveZavs.Dtos;
 using Sylavex.EngineeringService.DischargeCapacitys.Dtos;
-using Sylavex.EngineeringService.Curves.Calculations;
 using Sylavex.EngineeringService.Calculations;
 using Sylavex.EngineeringService.Calculations.Dtos;
 

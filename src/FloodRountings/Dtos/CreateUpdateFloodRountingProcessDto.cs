@@ -1,5 +1,4 @@
 using System;
-using Sylavex.EngineeringService.Communals.Objects;
 
 namespace Sylavex.EngineeringService.FloodRountings.Dtos
 {

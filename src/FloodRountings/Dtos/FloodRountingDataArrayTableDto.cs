@@ -1,5 +1,4 @@
 using System;
-using Sylavex.EngineeringService.Communals.Objects;
 using Volo.Abp.Application.Dtos;
 
 namespace Sylavex.EngineeringService.FloodRountings.Dtos

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Sylavex.EngineeringService.Communals.Objects;
 using Sylavex.EngineeringService.Calculations;
 using Sylavex.EngineeringService.Calculations.Dtos;
 using Sylavex.EngineeringService.LoadDesignSLs;

@@ -1,0 +1,5 @@
+namespace Sylavex.ClassLibrary;
+
+public class Point
+{
+}

@@ -1,0 +1,5 @@
+namespace Sylavex.EngineeringService.ConcreteTemperatureSolutions;
+
+public class ConcreteTemperatureSolutionResult
+{
+}

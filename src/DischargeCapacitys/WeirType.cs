@@ -1,0 +1,5 @@
+namespace Sylavex.EngineeringService.DischargeCapacitys;
+
+public enum WeirType
+{
+}

@@ -1,0 +1,5 @@
+namespace Sylavex.EngineeringService.ElasticFoundationBeams;
+
+public class ElasticFoundationBeamResult
+{
+}

@@ -1,0 +1,5 @@
+namespace Sylavex.EngineeringService.PenstockDesigns;
+
+public class ExposedPenstockStressResult
+{
+}

@@ -1,0 +1,21 @@
+namespace Sylavex.EngineeringService.PipeStructuralDesigns;
+
+public enum PipeType
+{
+}
+
+public enum BuriedType
+{
+}
+
+public enum Engineering
+{
+}
+
+public enum SoilType
+{
+}
+
+public enum StrengthGradeOfSP
+{
+}

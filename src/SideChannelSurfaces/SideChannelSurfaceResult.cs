@@ -1,0 +1,5 @@
+namespace Sylavex.EngineeringService.SideChannelSurfaces;
+
+public class SideChannelSurfaceResult
+{
+}

@@ -1,0 +1,9 @@
+namespace Sylavex.EngineeringService.Sluices;
+
+public class GateHoleDischargeCapacityResult
+{
+}
+
+public class SluiceSeepagePressureResult
+{
+}

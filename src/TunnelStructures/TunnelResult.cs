@@ -1,0 +1,5 @@
+namespace Sylavex.EngineeringService.TunnelStructures;
+
+public class TunnelResult
+{
+}

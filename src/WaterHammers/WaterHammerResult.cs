@@ -1,0 +1,5 @@
+namespace Sylavex.EngineeringService.WaterHammers;
+
+public class WaterHammerResult
+{
+}

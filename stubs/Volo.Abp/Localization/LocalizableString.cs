@@ -1,0 +1,28 @@
+// Stand-in for LocalizableString of Volo.Abp.Localization: the text is read through
+// Microsoft.Extensions.Localization's IStringLocalizerFactory.
+using System;
+using Microsoft.Extensions.Localization;
+
+namespace Volo.Abp.Localization;
+
+public class LocalizableString
+{
+    public Type ResourceType { get; }
+    public string Name { get; }
+
+    public LocalizableString(Type resourceType, string name)
+    {
+        ResourceType = resourceType;
+        Name = name;
+    }
+
+    public static LocalizableString Create<TResource>(string name)
+    {
+        return new LocalizableString(typeof(TResource), name);
+    }
+
+    public LocalizedString Localize(IStringLocalizerFactory stringLocalizerFactory)
+    {
+        return stringLocalizerFactory.Create(ResourceType)[Name];
+    }
+}
