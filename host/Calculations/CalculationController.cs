@@ -1,7 +1,9 @@
 using System;
 using System.Threading.Tasks;
+using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Sylavex.EngineeringService.Calculations.Dtos;
+using Sylavex.EngineeringService.Permissions;
 using Volo.Abp;
 using Volo.Abp.Application.Dtos;
 
@@ -10,6 +12,7 @@ namespace Sylavex.EngineeringService.Calculations;
 [Area(EngineeringServiceRemoteServiceConsts.ModuleName)]
 [RemoteService(Name = EngineeringServiceRemoteServiceConsts.RemoteServiceName)]
 [Route("api/engineering-service/calculation")]
+[Authorize(EngineeringServicePermissions.Calculation.Default)]
 public class CalculationController : ControllerBase, ICalculationAppService
 {
     private readonly ICalculationAppService _calculationAppService;
@@ -31,18 +34,21 @@ public class CalculationController : ControllerBase, ICalculationAppService
         return _calculationAppService.GetListAsync(input);
     }
 
+    [Authorize(EngineeringServicePermissions.Calculation.Create)]
     [HttpPost]
     public Task<CalculationDto> CreateAsync([FromBody] CreateUpdateCalculationDto input)
     {
         return _calculationAppService.CreateAsync(input);
     }
 
+    [Authorize(EngineeringServicePermissions.Calculation.Update)]
     [HttpPut("{id}")]
     public Task<CalculationDto> UpdateAsync(Guid id, [FromBody] CreateUpdateCalculationDto input)
     {
         return _calculationAppService.UpdateAsync(id, input);
     }
 
+    [Authorize(EngineeringServicePermissions.Calculation.Delete)]
     [HttpDelete("{id}")]
     public Task DeleteAsync(Guid id)
     {

@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Microsoft.AspNetCore.Authorization;
 using Microsoft.AspNetCore.Mvc;
 using Sylavex.EngineeringService.Calculations.Dtos;
 using Sylavex.EngineeringService.Projects.Dtos;
@@ -26,6 +27,7 @@ public class CommonController : ControllerBase, ICommonAppService
         return _commonAppService.GetSampleAsync();
     }
 
+    [Authorize]
     [HttpGet("authorized")]
     public Task<CommonDto> GetAuthorizedAsync()
     {

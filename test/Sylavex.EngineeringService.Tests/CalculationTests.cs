@@ -23,7 +23,7 @@ public class CalculationTests : IClassFixture<EngineeringServiceFactory>
     [Fact]
     public async Task Calculation_is_created_read_updated_listed_and_deleted()
     {
-        var client = _factory.CreateClient();
+        var client = await _factory.CreateSignedInClientAsync();
         var marker = Guid.NewGuid().ToString("N");
         var created = await client.SendJsonAsync<CalculationDto>(HttpMethod.Post, Route,
             new CreateUpdateCalculationDto { ProjectNameShort = "Dam", CalculationType = "Flood", CalculationNumber = "1" });
@@ -60,7 +60,7 @@ public class CalculationTests : IClassFixture<EngineeringServiceFactory>
     [Fact]
     public async Task SaveCalculation_inserts_then_updates_the_record_with_its_id()
     {
-        var client = _factory.CreateClient();
+        var client = await _factory.CreateSignedInClientAsync();
         var input = new CalculationDto { Id = Guid.NewGuid(), SchemeName = "first", CalculationType = "Flood" };
 
         var inserted = await client.SendJsonAsync<CalculationDto>(HttpMethod.Post, "api/engineering-service/common/save-calculation", input);
@@ -71,5 +71,20 @@ public class CalculationTests : IClassFixture<EngineeringServiceFactory>
         var stored = await client.GetFromJsonAsync<CalculationDto>($"api/engineering-service/common/calculation?calId={input.Id}");
         Assert.Equal("second", stored.SchemeName);
         Assert.Equal(1, (await client.GetFromJsonAsync<PagedResultDto<CalculationDto>>($"{Route}?Filter=second")).TotalCount);
+    }
+
+    [Fact]
+    public async Task Calculation_calls_need_their_permissions()
+    {
+        Assert.Equal(HttpStatusCode.Unauthorized, (await _factory.CreateClient().GetAsync(Route)).StatusCode);
+        var creator = await _factory.CreateSignedInClientAsync("creator", "creator-password");
+
+        var created = await creator.SendJsonAsync<CalculationDto>(HttpMethod.Post, Route, new CreateUpdateCalculationDto());
+        Assert.Equal(HttpStatusCode.Forbidden, (await creator.DeleteAsync($"{Route}/{created.Id}")).StatusCode);
+        Assert.Equal(HttpStatusCode.OK, (await creator.GetAsync($"{Route}/{created.Id}")).StatusCode);
+
+        // Calculation.Create without its parent Calculation gives no access to the area.
+        var orphan = await _factory.CreateSignedInClientAsync("orphan", "orphan-password");
+        Assert.Equal(HttpStatusCode.Forbidden, (await orphan.PostAsJsonAsync(Route, new CreateUpdateCalculationDto())).StatusCode);
     }
 }

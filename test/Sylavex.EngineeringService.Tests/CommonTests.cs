@@ -24,10 +24,14 @@ public class CommonTests : IClassFixture<EngineeringServiceFactory>
     }
 
     [Fact]
-    public async Task Sample_answers_anyone()
+    public async Task Sample_answers_anyone_and_authorized_only_a_signed_in_caller()
     {
-        var sample = await _factory.CreateClient().GetFromJsonAsync<CommonDto>($"{Route}/sample");
-        Assert.Equal(42, sample.Value);
+        var anonymous = _factory.CreateClient();
+        Assert.Equal(42, (await anonymous.GetFromJsonAsync<CommonDto>($"{Route}/sample")).Value);
+        Assert.Equal(HttpStatusCode.Unauthorized, (await anonymous.GetAsync($"{Route}/authorized")).StatusCode);
+
+        var signedIn = await _factory.CreateSignedInClientAsync();
+        Assert.Equal(42, (await signedIn.GetFromJsonAsync<CommonDto>($"{Route}/authorized")).Value);
     }
 
     [Fact]
